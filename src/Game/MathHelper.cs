@@ -48,7 +48,7 @@ namespace MiniShooting2.Game
         /// <param name="speed">速度</param>
         /// <param name="moveX">移動X量。指定したスピードの値に合わせて出力されます</param>
         /// <param name="moveY">移動Y量。指定したスピードの値に合わせて出力されます</param>
-        internal static void GetMove(float rotation, float speed, out float moveX, out float moveY)
+        internal static void GetMove(float rotation, float speed, ref float moveX, ref float moveY)
         {
             moveX = (float)Math.Cos(rotation * (Math.PI / 180)) * speed;
             moveY = (float)Math.Sin(rotation * (Math.PI / 180)) * speed;

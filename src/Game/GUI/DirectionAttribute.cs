@@ -28,4 +28,15 @@ namespace MiniShooting2.Game.GUI
             return Matrix3x2.Scaling(DirectionNumber, 1, new Vector2(x, y));
         }
     }
+
+    /// <summary>
+    /// 向き
+    /// </summary>
+    enum Direction
+    {
+        [Direction(1)]
+        Right,
+        [Direction(-1)]
+        Left,
+    }
 }

@@ -26,7 +26,7 @@ namespace MiniShooting2.Game.GUI
             internal bool IsSelect;
 
 
-            internal RectangleF Rect { get { return new Rectangle(this.X, this.Y, this.Size.Width, this.Size.Height); } }
+            internal RectangleF Rect { get { return new RectangleF(this.X, this.Y, this.Size.Width, this.Size.Height); } }
 
             internal StateUpButton(int upNum, int price)
             {
@@ -76,7 +76,7 @@ namespace MiniShooting2.Game.GUI
             internal bool IsSelect;
 
 
-            internal RectangleF Rect { get { return new Rectangle(this.X, this.Y, 40, 20); } }
+            internal RectangleF Rect { get { return new RectangleF(this.X, this.Y, 40, 20); } }
 
             internal SaveButton()
             {
@@ -122,11 +122,11 @@ namespace MiniShooting2.Game.GUI
             public int X;
             public int Y;
 
-            public Action SelectEvent;
+            public System.Action SelectEvent;
             internal bool IsSelect;
 
 
-            public static BackButton Create(int x, int y, Action selectEvent)
+            public static BackButton Create(int x, int y, System.Action selectEvent)
             {
                 var button = new BackButton();
 
@@ -137,7 +137,7 @@ namespace MiniShooting2.Game.GUI
                 return button;
             }
 
-            internal RectangleF Rect { get { return new Rectangle(this.X, this.Y, 40, 20); } }
+            internal RectangleF Rect { get { return new RectangleF(this.X, this.Y, 40, 20); } }
 
             private BackButton() { }
 

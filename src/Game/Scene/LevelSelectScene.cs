@@ -157,7 +157,7 @@ namespace MiniShooting2.Game.GUI
             internal bool IsVisible;
             internal bool IsSelect;
 
-            internal SharpDX.RectangleF Rect { get { return new Rectangle(X, Y, 40, 20); } }
+            internal SharpDX.RectangleF Rect { get { return new RectangleF(X, Y, 40, 20); } }
             internal SaveButton()
             {
                 IsVisible = true;
@@ -187,13 +187,13 @@ namespace MiniShooting2.Game.GUI
         sealed class BackButton
         {
             public int X, Y;
-            public SharpDX.Action SelectEvent;
+            public Action SelectEvent;
             internal bool IsSelect;
-            public static BackButton Create(int x, int y, SharpDX.Action selectEvent)
+            public static BackButton Create(int x, int y, Action selectEvent)
             {
                 return new BackButton() { X = x, Y = y, SelectEvent = selectEvent };
             }
-            internal SharpDX.RectangleF Rect { get { return new Rectangle(X, Y, 40, 20); } }
+            internal SharpDX.RectangleF Rect { get { return new RectangleF(X, Y, 40, 20); } }
             private BackButton() { }
             internal void Updata(MouseEvent mouseEvent)
             {

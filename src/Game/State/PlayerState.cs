@@ -277,7 +277,7 @@ namespace MiniShooting2.Game.State
                 PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, instance.NowEquip, instance.Power, instance.X, instance.Y);
                 int angle = (i - 1) * 15;
                 shot.Patterns = new float[2];
-                MathHelper.GetMove(angle, 2, out shot.Patterns[0], out shot.Patterns[1]);
+                MathHelper.GetMove(angle, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
 
                 shot.UpdataAct = () =>
                 {
@@ -390,7 +390,7 @@ namespace MiniShooting2.Game.State
                 PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot4, instance.NowEquip, instance.Power, instance.X, instance.Y);
                 int angle = (i - 2) * 15;
                 shot.Patterns = new float[2];
-                MathHelper.GetMove(angle, 3, out shot.Patterns[0], out shot.Patterns[1]);
+                MathHelper.GetMove(angle, 3, ref shot.Patterns[0], ref shot.Patterns[1]);
 
                 shot.UpdataAct = () =>
                 {

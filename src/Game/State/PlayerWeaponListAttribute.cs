@@ -41,4 +41,27 @@ namespace MiniShooting2.Game.State
             data.Serialize(ref Buy);
         }
     }
+
+    /// <summary>
+    /// プレイヤーの武器
+    /// </summary>
+    enum PlayerWeaponList
+    {
+        [PlayerWeaponList("ノーマルショット", true, 0)]
+        NormalShot,
+        [PlayerWeaponList("ダブルショット", false, 1000)]
+        DoubleShot,
+        [PlayerWeaponList("トリプルショット", false, 3000)]
+        TripleShot,
+        [PlayerWeaponList("ストリームショット", false, 5000)]
+        StreamShot,
+        [PlayerWeaponList("ブーメラン", false, 10000)]
+        Boomerang,
+        [PlayerWeaponList("スルーショット", false, 30000)]
+        ThroughShot,
+        [PlayerWeaponList("ミニマシンガン", false, 50000)]
+        MiniMachineGun,
+        [PlayerWeaponList("シューティングスター", false, 100000)]
+        ShootingStar,
+    }
 }

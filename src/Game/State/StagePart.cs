@@ -65,4 +65,14 @@ namespace MiniShooting2.Game.State
             }
         }
     }
+
+    /// <summary>
+    /// ステージの終わり方
+    /// </summary>
+    enum EndFlag
+    {
+        None,
+        StageClear,
+        GameOver,
+    }
 }

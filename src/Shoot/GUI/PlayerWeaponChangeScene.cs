@@ -23,7 +23,7 @@ namespace MiniShooting2.Game.GUI
             internal bool IsSelect;
 
 
-            internal RectangleF Rect { get { return new Rectangle(this.X, this.Y, 200, 20); } }
+            internal RectangleF Rect { get { return new RectangleF(this.X, this.Y, 200, 20); } }
 
             internal PlayerWeaponList Weapon { get { return (PlayerWeaponList)this.Num; } }
 
@@ -85,7 +85,7 @@ namespace MiniShooting2.Game.GUI
             internal bool IsSelect;
 
 
-            internal RectangleF Rect { get { return new Rectangle(this.X, this.Y, 40, 20); } }
+            internal RectangleF Rect { get { return new RectangleF(this.X, this.Y, 40, 20); } }
 
             internal SaveButton()
             {
@@ -131,11 +131,11 @@ namespace MiniShooting2.Game.GUI
             public int X;
             public int Y;
 
-            public Action SelectEvent;
+            public System.Action SelectEvent;
             internal bool IsSelect;
 
 
-            public static BackButton Create(int x, int y, Action selectEvent)
+            public static BackButton Create(int x, int y, System.Action selectEvent)
             {
                 var button = new BackButton();
 
@@ -146,7 +146,7 @@ namespace MiniShooting2.Game.GUI
                 return button;
             }
 
-            internal RectangleF Rect { get { return new Rectangle(this.X, this.Y, 40, 20); } }
+            internal RectangleF Rect { get { return new RectangleF(this.X, this.Y, 40, 20); } }
 
             private BackButton() { }
 

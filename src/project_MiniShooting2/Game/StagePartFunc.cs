@@ -345,5 +345,53 @@ namespace MiniShooting2.Game.State {
                 }
             }
         }
+
+        /// <summary>
+        /// 4-8
+        /// </summary>
+        [StagePlayCheckAttribute.Area48]
+        public sealed class Area48 : StagePartFuncBase {
+            protected override void UpdataPart() {
+                if (Time == 10) {
+                    EnemyState.AddEnemy<EnemyState.Enemy42>(500, 20);
+                    EnemyState.AddEnemy<EnemyState.Enemy43>(500, 60);
+                } else if (Time == 100) {
+                    EnemyState.AddEnemy<EnemyState.Enemy44>(500, 120);
+                    EnemyState.AddEnemy<EnemyState.Enemy45>(500, 160);
+                } else if (Time == 200) {
+                    EnemyState.AddEnemy<EnemyState.Enemy43>(500, 220);
+                    EnemyState.AddEnemy<EnemyState.Enemy42>(500, 260);
+                } else if (Time == 300) {
+                    EnemyState.AddEnemy<EnemyState.Enemy45>(500, 100);
+                    EnemyState.AddEnemy<EnemyState.Enemy44>(500, 180);
+                } else if (Time > 300) {
+                    StageClearAct();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 4-9
+        /// </summary>
+        [StagePlayCheckAttribute.Area49]
+        public sealed class Area49 : StagePartFuncBase {
+            protected override void UpdataPart() {
+                if (Time == 10) {
+                    EnemyState.AddEnemy<EnemyState.Enemy44>(500, 40);
+                    EnemyState.AddEnemy<EnemyState.Enemy45>(500, 80);
+                } else if (Time == 100) {
+                    EnemyState.AddEnemy<EnemyState.Enemy43>(500, 140);
+                    EnemyState.AddEnemy<EnemyState.Enemy45>(500, 200);
+                } else if (Time == 200) {
+                    EnemyState.AddEnemy<EnemyState.Enemy42>(500, 20);
+                    EnemyState.AddEnemy<EnemyState.Enemy44>(500, 260);
+                } else if (Time == 300) {
+                    EnemyState.AddEnemy<EnemyState.Enemy45>(500, 120);
+                    EnemyState.AddEnemy<EnemyState.Enemy45>(500, 160);
+                } else if (Time > 300) {
+                    StageClearAct();
+                }
+            }
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace MiniShooting2.Game.State
     /// 1ミスあたり498フレームとなるのでその周辺の数値となるように調整。
     /// なお、やられ時間が２秒でプレイすると1987フレーム＝330秒ぐらい。
     /// </summary>
-    abstract class StagePartFuncBase
+    abstract partial class StagePartFuncBase
     {
         /// <summary>
         /// クラス継承のために作成

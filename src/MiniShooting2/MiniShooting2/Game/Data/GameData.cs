@@ -140,4 +140,24 @@ namespace MiniShooting2.Game.Data
             value = BitConverter.ToBoolean(ary, 0);
         }
     }
+
+    /// <summary>
+    /// 保存、読込の対象
+    /// </summary>
+    interface IDataSerializeTarget
+    {
+        void Serialize(IDataSerializer data);
+    }
+
+    /// <summary>
+    /// 値を保存、または読込する機能
+    /// </summary>
+    interface IDataSerializer
+    {
+        void SerializeObject<T>(ref T value) where T : IDataSerializeTarget;
+        void SerializeEnum<T>(ref T value) where T : struct, IConvertible;
+        void Serialize(ref long value);
+        void Serialize(ref int value);
+        void Serialize(ref bool value);
+    }
 }

@@ -101,4 +101,28 @@ namespace MiniShooting2.Game.Input
             NextState = nextState;
         }
     }
+
+    /// <summary>
+    /// 使うマウスのボタン
+    /// </summary>
+    enum UseMouseButton
+    {
+        [UseMouseButton(0)]
+        Left,
+        [UseMouseButton(1)]
+        Right,
+    }
+
+    /// <summary>
+    /// マウスのボタンの状態
+    /// </summary>
+    enum UseMouseState
+    {
+        [UseMouseState(false, UseMouseState.StartPress)]
+        NotPress,
+        [UseMouseState(true, UseMouseState.Pressing)]
+        StartPress,
+        [UseMouseState(true, UseMouseState.Pressing)]
+        Pressing,
+    }
 }

@@ -24,6 +24,22 @@ namespace MiniShooting2.Game.State
 			this.Direction = Direction.Left;
 		}
 
+		/// <summary>
+		/// 敵を出現させます。体力、攻撃力、獲得ゴールドは敵の強さの倍率を掛けた値になります
+		/// </summary>
+		/// <typeparam name="T">敵の種類</typeparam>
+		/// <param name="初期位置X">出現するX座標</param>
+		/// <param name="初期位置Y">出現するY座標</param>
+		internal static void AddEnemy<T>(float 初期位置X = 500, float 初期位置Y = 0) where T : EnemyState, new()
+		{
+			var enemy = new T();
+			enemy.Position = new Vector2(初期位置X, 初期位置Y);
+			enemy.NowHp *= StagePlayProgress.EnemyStatePercentNow;
+			enemy.Power *= StagePlayProgress.EnemyStatePercentNow;
+			enemy.Gold *= StagePlayProgress.EnemyStatePercentNow;
+			List.Add(enemy);
+		}
+
 		public void Updata()
 		{	
 			this.NoDamageTime--;
