@@ -26,11 +26,11 @@ namespace SharpDX.Direct2D1
 
     public enum AntialiasMode { PerPrimitive, Aliased }
 
-    public enum TextAntialiasMode { Default, ClearType, Grayscale, Aliased }
+    public enum TextAntialiasMode { Default, Aliased }
 
     public enum BitmapInterpolationMode { NearestNeighbor, Linear }
 
-    public enum OpacityMaskContent { Graphics, TextNatural, TextGdiCompatible }
+    public enum OpacityMaskContent { Graphics }
 
     public class SolidColorBrush
     {
@@ -72,7 +72,6 @@ namespace SharpDX.Direct2D1
         readonly IntPtr hwnd;
         readonly GdiBitmap backBuffer;
         readonly Graphics graphics;
-        RawMatrix3x2 transform;
 
         public WindowRenderTarget(Factory factory, RenderTargetProperties properties, HwndRenderTargetProperties hwndProperties)
         {
@@ -93,12 +92,7 @@ namespace SharpDX.Direct2D1
 
         public RawMatrix3x2 Transform
         {
-            get { return transform; }
-            set
-            {
-                transform = value;
-                graphics.Transform = new System.Drawing.Drawing2D.Matrix(value.M11, value.M12, value.M21, value.M22, value.M31, value.M32);
-            }
+            set { graphics.Transform = new System.Drawing.Drawing2D.Matrix(value.M11, value.M12, value.M21, value.M22, value.M31, value.M32); }
         }
 
         public void BeginDraw() { }
@@ -210,7 +204,7 @@ namespace SharpDX.WIC
         public static readonly Guid Format32bppPBGRA = Guid.NewGuid();
     }
 
-    public enum DecodeOptions { CacheOnDemand, CacheOnLoad }
+    public enum DecodeOptions { CacheOnDemand }
 
     public class ImagingFactory { }
 

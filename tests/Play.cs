@@ -3,7 +3,6 @@ using MiniShooting2.Game.Data;
 using MiniShooting2.Game.GUI;
 using MiniShooting2.Game.Input;
 using MiniShooting2.Game.State;
-using System;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -27,7 +26,6 @@ namespace MiniShooting2.Tests
         /// </summary>
         internal static void NewGame()
         {
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             File.Delete("save.dat");
             GameData.Instance.Init();
             EnemyState.List.Clear();
@@ -78,7 +76,7 @@ namespace MiniShooting2.Tests
         }
 
         /// <summary>
-        /// 指定した位置を左クリックします
+        /// 指定した位置をクリックします (right なら右ボタン)
         /// </summary>
         internal static void Click(int x, int y, bool right = false)
         {
