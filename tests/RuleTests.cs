@@ -42,6 +42,26 @@ namespace MiniShooting2.Tests
         }
 
         [Fact]
+        public void Area12_SpawnsEveryWaveOfItsSchedule()
+        {
+            PlayerState.Instance.InitStagePlayBefore();
+            StagePart.Instance.InitLevel(StageList.Area12);
+            var waves = new List<int>();
+
+            for (int i = 0; i < 3000 && StagePart.Instance.Part.EndFlag == EndFlag.None; i++)
+            {
+                StagePart.Instance.UpdataLevel(Display.Instance);
+                if (EnemyState.List.Count > 0)
+                {
+                    waves.Add(StagePart.Instance.Part.Time);
+                }
+                EnemyState.List.Clear();
+            }
+
+            Assert.Equal(new[] { 10, 50, 100, 150, 180, 250, 300, 350, 400, 425, 450, 500, 515, 530, 580 }, waves);
+        }
+
+        [Fact]
         public void SaveThenLoad_GivesBackEverySavedValue()
         {
             var player = PlayerState.Instance;

@@ -125,7 +125,7 @@ namespace MiniShooting2.Game.State
                     return;
                 }
 
-                if (Time == 400)
+                if (Time == 425)
                 {
 
                     EnemyState.AddEnemy<EnemyState.Enemy10>(500, 20);
@@ -164,7 +164,7 @@ namespace MiniShooting2.Game.State
                 }
 
 
-                if (Time == 450)
+                if (Time == 515)
                 {
 
                     EnemyState.AddEnemy<EnemyState.Enemy11>(500, 50);
