@@ -14,8 +14,6 @@ namespace SharpDX.Direct2D1
 {
     public class Factory { }
 
-    public struct PixelFormat { }
-
     public struct RenderTargetProperties { }
 
     public struct HwndRenderTargetProperties

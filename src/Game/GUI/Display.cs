@@ -1,5 +1,4 @@
 using MiniShooting2.Game.Input;
-using MiniShooting2.Game.State;
 using SharpDX;
 using System;
 using System.Drawing;

@@ -1,9 +1,7 @@
-using MiniShooting2.Game.GUI;
 using SharpDX;
 using SharpDX.Direct2D1;
 using System;
 using Factory = SharpDX.Direct2D1.Factory; // 曖昧
-using PixelFormat = SharpDX.Direct2D1.PixelFormat; // 曖昧
 
 namespace MiniShooting2.Game.GUI
 {

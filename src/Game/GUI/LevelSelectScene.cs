@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SharpDX;
-using SharpDX.DirectInput;
 using MiniShooting2.Game.State;
 using MiniShooting2.Game.Input;
 using MiniShooting2.Game.Data;

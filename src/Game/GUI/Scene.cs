@@ -1,4 +1,3 @@
-using SharpDX;
 using MiniShooting2.Game.Input;
 
 namespace MiniShooting2.Game.GUI

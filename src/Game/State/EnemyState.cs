@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using SharpDX;
-using MiniShooting2.Game.State;
 using MiniShooting2.Game.GUI;
 
 namespace MiniShooting2.Game.State

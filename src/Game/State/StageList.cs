@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MiniShooting2.Game.Data;
-using MiniShooting2.Game.GUI;
-using MiniShooting2.Game.Input;
-using SharpDX;
 
 namespace MiniShooting2.Game.State
 {

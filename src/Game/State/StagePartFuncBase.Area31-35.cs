@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace MiniShooting2.Game.State
 {
 #pragma warning disable 1591

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace MiniShooting2.Game.State
 {
     /// <summary>

@@ -1,7 +1,3 @@
-using SharpDX;
-using SharpDX.Direct2D1;
-using SharpDX.DirectInput;
-
 namespace MiniShooting2.Game.State {
     /// <summary>
     /// ステージの各シチュエーション
