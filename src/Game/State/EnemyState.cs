@@ -164,10 +164,10 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd()
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, this.Power, this.X, this.Y);
-				var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, this.X, this.Y);
+				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, this.X, this.Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
 				shot.UpdataAct = new Action(() =>
@@ -209,10 +209,10 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float offset)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
-				var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 				rot += offset;
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
@@ -254,10 +254,10 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd()
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, this.Power, this.X, this.Y);
-				var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
 				shot.UpdataAct = new Action(() =>
@@ -306,10 +306,10 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd()
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, this.Power, this.X, this.Y);
-				var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
@@ -353,10 +353,10 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd()
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, this.Power, this.X, this.Y);
-				var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 					shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
@@ -401,10 +401,10 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float offset)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
-				var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 				rot += offset;
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
@@ -445,7 +445,7 @@ namespace MiniShooting2.Game.State
 
 			void AddShot(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -492,7 +492,7 @@ namespace MiniShooting2.Game.State
 
 			void AddShot(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -540,7 +540,7 @@ namespace MiniShooting2.Game.State
 
 			void AddShot(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -589,7 +589,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd()
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y + 5);
 	
@@ -636,7 +636,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -672,8 +672,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 4; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += i * 90;
 					this.ShotAdd(rot);
 				}
@@ -681,7 +681,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 
@@ -737,7 +737,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -773,8 +773,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i-1) * 15;
 					this.ShotAdd(rot);
 				}
@@ -782,7 +782,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 
@@ -820,8 +820,8 @@ namespace MiniShooting2.Game.State
 				}
 				else if (this.Time == 149)
 				{
-					var parent = PlayerState.Instance;
-					this.rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y + 5);
+					var player = PlayerState.Instance;
+					this.rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y + 5);
 				}
 				else if (this.Time == 150 || this.Time == 155 || this.Time == 160)
 				{
@@ -835,7 +835,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -871,15 +871,15 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 2.4f);
 				}
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 2);
 				}
@@ -888,7 +888,7 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot, float speed)
 			{
-				var parent = PlayerState.Instance;
+				var player = PlayerState.Instance;
 
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
@@ -920,16 +920,16 @@ namespace MiniShooting2.Game.State
 				this.X -= 1;
 				if (this.Time == 100)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					this.ShotAdd(rot, 3);
 				}
 				else if (this.Time == 200)
 				{
 					for (int i = 0; i < 2; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 						if (i == 0)
 						{
@@ -985,8 +985,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 2) * 15;
 					this.ShotAdd(rot, 1.5f);
 				}
@@ -1028,8 +1028,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 8; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += i * 45;
 					this.ShotAdd(rot, 2);
 				}
@@ -1068,16 +1068,16 @@ namespace MiniShooting2.Game.State
 
 				if (this.Time == 50)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					this.ShotAdd(rot, 2);
 				}
 				else if (this.Time == 80)
 				{
 					for (int i = 0; i < 2; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 						if (i == 0)
 						{
@@ -1174,8 +1174,8 @@ namespace MiniShooting2.Game.State
 
 				if (this.Time == 50)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 					this.ShotAdd(rot, 2);					
 				}
@@ -1189,8 +1189,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					this.ShotAdd(rot, i * 0.2f + 2);
 				}
 			}
@@ -1231,15 +1231,15 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 3);
 				}
 				for (int i = 0; i < 5; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 2) * 15;
 					this.ShotAdd(rot, 2);
 				}
@@ -1278,7 +1278,7 @@ namespace MiniShooting2.Game.State
 
 				if (this.Time == 100)
 				{
-					this.HormingShotAdd(X + 5, Y + 5);
+					this.HomingShotAdd(X + 5, Y + 5);
 				}
 				else if (this.Time == 300)
 				{
@@ -1307,27 +1307,27 @@ namespace MiniShooting2.Game.State
 				});
 			}
 
-			void HormingShotAdd(float x, float y)
+			void HomingShotAdd(float x, float y)
 			{
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, x, y);
 				shot.Patterns = new float[1];
 				shot.UpdataAct = new Action(() =>
 				{
-					var posiont = PlayerState.Instance.HitRectCenter;
+					var playerPosition = PlayerState.Instance.HitRectCenter;
 
-					if (posiont.X < shot.X)
+					if (playerPosition.X < shot.X)
 					{
 						shot.X -= 0.4f;
 					}
-					else if (posiont.X > shot.X)
+					else if (playerPosition.X > shot.X)
 					{
 						shot.X += 0.4f;
 					}
-					if (posiont.Y < shot.Y)
+					if (playerPosition.Y < shot.Y)
 					{
 						shot.Y -= 0.4f;
 					}
-					else if (posiont.Y > shot.Y)
+					else if (playerPosition.Y > shot.Y)
 					{
 						shot.Y += 0.4f;
 					}
@@ -1357,14 +1357,14 @@ namespace MiniShooting2.Game.State
 
 			public override void ActionEvent()
 			{
-				var posiont = PlayerState.Instance.HitRectCenter;
+				var playerPosition = PlayerState.Instance.HitRectCenter;
 				this.X -= 4;
 
-				if (posiont.Y < Y)
+				if (playerPosition.Y < Y)
 				{
 					this.Y -= 0.2f;
 				}
-				else if (posiont.Y > Y)
+				else if (playerPosition.Y > Y)
 				{
 					this.Y += 0.2f;
 				}
@@ -1391,8 +1391,8 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 3; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 						rot += (i - 1) * 15;
 						this.ShotAdd(rot, 2);
 					}
@@ -1401,8 +1401,8 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 3; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 						rot += (i - 1) * 15;
 						this.ShotAdd(rot, 2);
 					}
@@ -1684,8 +1684,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 2) * 30;
 					this.ShotAdd(rot, 3);
 				}
@@ -1751,15 +1751,15 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 2);
 				}
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 3);
 				}
@@ -1802,8 +1802,8 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 3; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 						this.ShotAdd(rot, i + 2);
 					}
 				}
@@ -1838,14 +1838,14 @@ namespace MiniShooting2.Game.State
 
 			public override void ActionEvent()
 			{
-				var posiont = PlayerState.Instance.HitRectCenter;
+				var playerPosition = PlayerState.Instance.HitRectCenter;
 				this.X -= 4;
 
-				if (posiont.Y < Y)
+				if (playerPosition.Y < Y)
 				{
 					this.Y -= 0.2f;
 				}
-				else if (posiont.Y > Y)
+				else if (playerPosition.Y > Y)
 				{
 					this.Y += 0.2f;
 				}
@@ -1867,14 +1867,14 @@ namespace MiniShooting2.Game.State
 
 			public override void ActionEvent()
 			{
-				var posiont = PlayerState.Instance.HitRectCenter;
+				var playerPosition = PlayerState.Instance.HitRectCenter;
 				this.X -= 1;
 
-				if (posiont.Y < Y)
+				if (playerPosition.Y < Y)
 				{
 					this.Y -= 0.2f;
 				}
-				else if (posiont.Y > Y)
+				else if (playerPosition.Y > Y)
 				{
 					this.Y += 0.2f;
 				}
@@ -1883,13 +1883,13 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 3; i++)
 					{
-						var rot = MathHelper.GetRotation(posiont.X, posiont.Y, X, Y);
+						var rot = MathHelper.GetRotation(playerPosition.X, playerPosition.Y, X, Y);
 						rot += (i - 1) * 30;
 						this.ShotAdd(rot, 2);
 					}
 					for (int i = 0; i < 3; i++)
 					{
-						var rot = MathHelper.GetRotation(posiont.X, posiont.Y, X, Y);
+						var rot = MathHelper.GetRotation(playerPosition.X, playerPosition.Y, X, Y);
 						rot += (i - 1) * 30;
 						this.ShotAdd(rot, 4);
 					}
@@ -1929,13 +1929,13 @@ namespace MiniShooting2.Game.State
 
 			public override void ActionEvent()
 			{
-				var posiont = PlayerState.Instance.HitRectCenter;
+				var playerPosition = PlayerState.Instance.HitRectCenter;
 				this.X -= 1;
 				if (this.Time == 100)
 				{
 					for (int i = 0; i < 3; i++)
 					{
-						var rot = MathHelper.GetRotation(posiont.X, posiont.Y, X, Y);
+						var rot = MathHelper.GetRotation(playerPosition.X, playerPosition.Y, X, Y);
 						rot += (i - 1) * 30;
 						this.ShotAdd(rot, 2);
 					}
@@ -1944,7 +1944,7 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 3; i++)
 					{
-						var rot = MathHelper.GetRotation(posiont.X, posiont.Y, X, Y);
+						var rot = MathHelper.GetRotation(playerPosition.X, playerPosition.Y, X, Y);
 						rot += (i - 1) * 30;
 						this.ShotAdd(rot, 2);
 					}
@@ -1988,8 +1988,8 @@ namespace MiniShooting2.Game.State
 
 				if (this.Time == 70)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 					this.ShotAdd(rot, 2);
 				}
@@ -2003,8 +2003,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 8; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += i * 45;
 					this.ShotAdd(rot, 2);
 				}
@@ -2046,8 +2046,8 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 7; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i-3) * 10;
 					this.ShotAdd(rot, 2);
 				}
@@ -2086,22 +2086,22 @@ namespace MiniShooting2.Game.State
 
 				if (this.Time == 10)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 					this.ShotAdd(rot, 2);
 				}
 				else if (this.Time == 60)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 					this.ShotAdd(rot, 2);
 				}
 				else if (this.Time == 110)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 
 					this.ShotAdd(rot, 2);
 				}
@@ -2147,22 +2147,22 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 2);
 				}
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 2.5f);
 				}
 				for (int i = 0; i < 3; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 1) * 15;
 					this.ShotAdd(rot, 3);
 				}
@@ -2202,8 +2202,8 @@ namespace MiniShooting2.Game.State
 				this.X -= 1;
 				if (this.Time == 49)
 				{
-					var parent = PlayerState.Instance;
-					this.rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					this.rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 				}
 				else if (this.Time == 50)
 				{
@@ -2267,15 +2267,15 @@ namespace MiniShooting2.Game.State
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 2) * 15;
 					this.ShotAdd(rot, 2);
 				}
 				for (int i = 0; i < 5; i++)
 				{
-					var parent = PlayerState.Instance;
-					var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+					var player = PlayerState.Instance;
+					var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 					rot += (i - 2) * 15;
 					this.ShotAdd(rot, 2.5f);
 				}
@@ -2316,8 +2316,8 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 5; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 						rot += (i - 2) * 15;
 						this.ShotAdd(rot, 2);
 					}
@@ -2362,8 +2362,8 @@ namespace MiniShooting2.Game.State
 				{
 					for (int i = 0; i < 7; i++)
 					{
-						var parent = PlayerState.Instance;
-						var rot = MathHelper.GetRotation(parent.HitRectCenter.X, parent.HitRectCenter.Y, X, Y);
+						var player = PlayerState.Instance;
+						var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 						rot += (i - 3) * 15;
 						this.ShotAdd(rot, 2);
 					}
