@@ -36,9 +36,9 @@ namespace MiniShooting2.Game
         /// <returns>指定した座標から見たターゲットの座標の位置の角度</returns>
         internal static float GetRotation(float targetX, float targetY, float myX, float myY)
         {
-            double rad = (float)Math.Atan2(targetY - myY, targetX - myX);
+            float rad = (float)Math.Atan2(targetY - myY, targetX - myX);
 
-            return (float)rad * 180 / (float)Math.PI;
+            return rad * 180 / (float)Math.PI;
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace MiniShooting2.Game.Data
         {
             if (File.Exists(filePath))
             {
-                var op = new DataReader();
-                op.Load(filePath, this);
+                new DataReader().Load(filePath, this);
                 return true;
             }
             else
@@ -42,8 +41,7 @@ namespace MiniShooting2.Game.Data
 
         internal void Save()
         {
-            var op = new DataWriter();
-            op.Save(filePath, this);
+            new DataWriter().Save(filePath, this);
         }
     }
 

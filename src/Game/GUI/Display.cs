@@ -72,7 +72,7 @@ namespace MiniShooting2.Game.GUI
 		/// <returns></returns>
 		private Form CreateForm()
 		{
-			var form = new Form()
+			return new Form()
 			{
 				Text = Program.Name,
 				Icon = Icon.ExtractAssociatedIcon(Assembly.GetExecutingAssembly().Location),
@@ -81,7 +81,6 @@ namespace MiniShooting2.Game.GUI
 				MaximizeBox = false,
 				ClientSize = new System.Drawing.Size(DefaultSize.Width, DefaultSize.Height),
 			};
-			return form;
 		}
 
 		/// <summary>

@@ -99,7 +99,7 @@ namespace MiniShooting2.Game.GUI
                 PlayerShotState.List.Clear();
                 EnemyShotState.List.Clear();
 
-                Display.Scene = new StageScene((StageList)button.Level);
+                Display.Scene = new StageScene(button.LevelEnum);
             }
         }
         SaveButton CreateSaveButton()

@@ -215,11 +215,10 @@ namespace MiniShooting2.Game.GUI
         /// <param name="num">アップ値</param>
         private StateUpButton CreateHpUpButton(int num, int y)
         {
-            int upNum = num;
             int price = 100 * num;
 
-            var button = new StateUpButton(upNum, price);
-            button.Text = upNum + " Up " + price + " 金";
+            var button = new StateUpButton(num, price);
+            button.Text = num + " Up " + price + " 金";
             button.Size = new Size2(button.Text.Length * 10, 20);
             button.X = 10;
             button.Y = y;
@@ -283,11 +282,10 @@ namespace MiniShooting2.Game.GUI
         /// <param name="num">アップ値</param>
         private StateUpButton CreatePowerUpButton(int num, int y)
         {
-            int upNum = num;
             int price = 100 * num;
 
-            var button = new StateUpButton(upNum, price);
-            button.Text = upNum + " Up " + price + " 金";
+            var button = new StateUpButton(num, price);
+            button.Text = num + " Up " + price + " 金";
             button.Size = new Size2(button.Text.Length * 10, 20);
             button.X = 200;
             button.Y = y;

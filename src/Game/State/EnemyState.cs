@@ -170,12 +170,12 @@ namespace MiniShooting2.Game.State
 				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, this.X, this.Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -216,12 +216,12 @@ namespace MiniShooting2.Game.State
 				rot += offset;
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -260,12 +260,12 @@ namespace MiniShooting2.Game.State
 				var rot = MathHelper.GetRotation(player.HitRectCenter.X, player.HitRectCenter.Y, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -313,12 +313,12 @@ namespace MiniShooting2.Game.State
 
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -360,12 +360,12 @@ namespace MiniShooting2.Game.State
 
 					shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -408,12 +408,12 @@ namespace MiniShooting2.Game.State
 				rot += offset;
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -445,17 +445,15 @@ namespace MiniShooting2.Game.State
 
 			void AddShot(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -492,17 +490,15 @@ namespace MiniShooting2.Game.State
 
 			void AddShot(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -540,17 +536,15 @@ namespace MiniShooting2.Game.State
 
 			void AddShot(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -589,14 +583,12 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd()
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y + 5);
 	
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X -= 2;
-				});
+				};
 			}
 		}
 		
@@ -636,17 +628,15 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -681,18 +671,16 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 		
@@ -737,17 +725,15 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -782,18 +768,16 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -835,17 +819,15 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -888,17 +870,15 @@ namespace MiniShooting2.Game.State
 
 			void ShotAdd(float rot, float speed)
 			{
-				var player = PlayerState.Instance;
-
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -954,12 +934,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -997,12 +977,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1040,12 +1020,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1102,12 +1082,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1146,12 +1126,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1200,12 +1180,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1250,12 +1230,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1299,19 +1279,19 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 
 			void HomingShotAdd(float x, float y)
 			{
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, x, y);
 				shot.Patterns = new float[1];
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					var playerPosition = PlayerState.Instance.HitRectCenter;
 
@@ -1338,7 +1318,7 @@ namespace MiniShooting2.Game.State
 						EnemyShotState.List.Remove(shot);
 					}
 
-				});
+				};
 			}
 		}
 
@@ -1418,12 +1398,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1477,12 +1457,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1517,12 +1497,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X + 5, Y + 10);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1571,12 +1551,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X + 5, Y + 10);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1629,7 +1609,7 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot2, Power, X, Y);
 				shot.Patterns = new float[3];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.Patterns[2]++;
 					if (shot.Patterns[2] > 30)
@@ -1637,7 +1617,7 @@ namespace MiniShooting2.Game.State
 						shot.X += shot.Patterns[0];
 						shot.Y += shot.Patterns[1];
 					}
-				});
+				};
 			}
 		}
 
@@ -1696,7 +1676,7 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot2, Power, X, Y);
 				shot.Patterns = new float[3];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.Patterns[2]++;
 					if (shot.Patterns[2] > 30)
@@ -1704,7 +1684,7 @@ namespace MiniShooting2.Game.State
 						shot.X += shot.Patterns[0];
 						shot.Y += shot.Patterns[1];
 					}
-				});
+				};
 			}
 		}
 
@@ -1770,7 +1750,7 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot2, Power, X, Y);
 				shot.Patterns = new float[3];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.Patterns[2]++;
 					if (shot.Patterns[2] > 30)
@@ -1778,7 +1758,7 @@ namespace MiniShooting2.Game.State
 						shot.X += shot.Patterns[0];
 						shot.Y += shot.Patterns[1];
 					}
-				});
+				};
 			}
 		}
 
@@ -1814,12 +1794,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1905,12 +1885,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -1960,12 +1940,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2015,12 +1995,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2058,12 +2038,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2116,12 +2096,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2173,12 +2153,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2236,12 +2216,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2287,12 +2267,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2333,12 +2313,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 
@@ -2379,12 +2359,12 @@ namespace MiniShooting2.Game.State
 				var shot = EnemyShotState.AddShot(BitmapResource.EnemyShot1, Power, X, Y);
 				shot.Patterns = new float[2];
 				MathHelper.GetMove(rot, speed, ref shot.Patterns[0], ref shot.Patterns[1]);
-				shot.UpdataAct = new Action(() =>
+				shot.UpdataAct = () =>
 				{
 					shot.X += shot.Patterns[0];
 					shot.Y += shot.Patterns[1];
 
-				});
+				};
 			}
 		}
 	}

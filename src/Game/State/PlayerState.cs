@@ -233,8 +233,7 @@ namespace MiniShooting2.Game.State
 
         private void AddNormalShot()
         {
-            var instance = PlayerState.Instance;
-            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, instance.NowEquip, instance.Power, instance.X, instance.Y);
+            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, this.NowEquip, this.Power, this.X, this.Y);
             shot.UpdataAct = () =>
             {
                 shot.X += 2;
@@ -247,8 +246,7 @@ namespace MiniShooting2.Game.State
         {
             for (int i = 0; i < 2; i++)
             {
-                var instance = PlayerState.Instance;
-                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, instance.NowEquip, instance.Power, instance.X, instance.Y);
+                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, this.NowEquip, this.Power, this.X, this.Y);
                 if (i == 0)
                 {
                     shot.Position = new Vector2(this.X, this.Y - 12);
@@ -273,8 +271,7 @@ namespace MiniShooting2.Game.State
         {
             for (int i = 0; i < 3; i++)
             {
-                var instance = PlayerState.Instance;
-                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, instance.NowEquip, instance.Power, instance.X, instance.Y);
+                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, this.NowEquip, this.Power, this.X, this.Y);
                 int angle = (i - 1) * 15;
                 shot.Patterns = new float[2];
                 MathHelper.GetMove(angle, 2, ref shot.Patterns[0], ref shot.Patterns[1]);
@@ -295,8 +292,7 @@ namespace MiniShooting2.Game.State
         {
             for (int i = 0; i < 3; i++)
             {
-                var instance = PlayerState.Instance;
-                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, instance.NowEquip, instance.Power, instance.X, instance.Y);
+                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, this.NowEquip, this.Power, this.X, this.Y);
                 shot.Patterns = new float[1];
                 if (i == 1)
                 {
@@ -327,8 +323,7 @@ namespace MiniShooting2.Game.State
 
         private void AddBoomerang()
         {
-            var instance = PlayerState.Instance;
-            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot2, instance.NowEquip, instance.Power, instance.X, instance.Y);
+            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot2, this.NowEquip, this.Power, this.X, this.Y);
             shot.Patterns = new float[1];
             shot.Patterns[0] = 70.0f;
 
@@ -354,8 +349,7 @@ namespace MiniShooting2.Game.State
 
         private void AddThroughShot()
         {
-            var instance = PlayerState.Instance;
-            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, instance.NowEquip, instance.Power, instance.X, instance.Y);
+            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot1, this.NowEquip, this.Power, this.X, this.Y);
 
             shot.UpdataAct = () =>
             {
@@ -369,8 +363,7 @@ namespace MiniShooting2.Game.State
 
         private void AddMiniMachineGun()
         {
-            var instance = PlayerState.Instance;
-            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot3, instance.NowEquip, instance.Power, instance.X + 5, instance.Y + 5);
+            PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot3, this.NowEquip, this.Power, this.X + 5, this.Y + 5);
 
             shot.UpdataAct = () =>
             {
@@ -386,8 +379,7 @@ namespace MiniShooting2.Game.State
         {
             for (int i = 0; i < 5; i++)
             {
-                var instance = PlayerState.Instance;
-                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot4, instance.NowEquip, instance.Power, instance.X, instance.Y);
+                PlayerShotState shot = PlayerShotState.AddShot(BitmapResource.PlayerShot4, this.NowEquip, this.Power, this.X, this.Y);
                 int angle = (i - 2) * 15;
                 shot.Patterns = new float[2];
                 MathHelper.GetMove(angle, 3, ref shot.Patterns[0], ref shot.Patterns[1]);
