@@ -175,8 +175,8 @@ namespace MiniShooting2.Game.GUI
             {
                 if (IsVisible)
                 {
-                    Color color = new Color(0xFF00FF00);
-                    if (IsSelect) color = new Color(0xFF00FFFF);
+                    Color color = Color.Lime;
+                    if (IsSelect) color = Color.Yellow;
                     dr.DrawSmallText(Text, color, X, Y);
                 }
             }
@@ -206,8 +206,8 @@ namespace MiniShooting2.Game.GUI
             }
             public void Render(DisplayRenderer dr)
             {
-                Color color = new Color(0xFF00FF00);
-                if (IsSelect) color = new Color(0xFF00FFFF);
+                Color color = Color.Lime;
+                if (IsSelect) color = Color.Yellow;
                 dr.DrawSmallText("戻る", color, X, Y);
             }
         }

@@ -51,11 +51,11 @@ namespace MiniShooting2.Game.GUI
 
             internal void Render(DisplayRenderer dr)
             {
-                var color = new Color(0xff00ff00);
+                var color = Color.Lime;
 
                 if (this.IsSelect)
                 {
-                    color = new Color(0xff00ffff);
+                    color = Color.Yellow;
                 }
 
                 dr.DrawSmallText(this.Text, color, this.X, this.Y);
@@ -102,11 +102,11 @@ namespace MiniShooting2.Game.GUI
             {
                 if (this.IsVisible)
                 {
-                    var color = new Color(0xff00ff00);
+                    var color = Color.Lime;
 
                     if (this.IsSelect)
                     {
-                        color = new Color(0xff00ffff);
+                        color = Color.Yellow;
                     }
 
                     dr.DrawSmallText(this.Text, color, this.X, this.Y);
@@ -158,11 +158,11 @@ namespace MiniShooting2.Game.GUI
 
             public void Render(DisplayRenderer dr)
             {
-                var color = new Color(0xff00ff00);
+                var color = Color.Lime;
 
                 if (this.IsSelect)
                 {
-                    color = new Color(0xff00ffff);
+                    color = Color.Yellow;
                 }
 
                 dr.DrawSmallText("戻る", color, this.X, this.Y);
@@ -403,7 +403,7 @@ namespace MiniShooting2.Game.GUI
         /// </summary>
         private void RenderPlayerState(DisplayRenderer dr)
         {
-            var color = new Color(0xff00ff00);
+            var color = Color.Lime;
 
             dr.DrawSmallText("ステータス", color, 40, 10);
             dr.DrawSmallText("Hp " + PlayerState.Instance.MaxHp, color, 10, 30);

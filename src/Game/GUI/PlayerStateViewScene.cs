@@ -70,7 +70,7 @@ namespace MiniShooting2.Game.GUI
         internal override void OnRender(DisplayRenderer dr)
         {
             RenderPlayerStateView(dr);
-            dr.DrawSmallText("・メニューリスト", new Color(0xFF00FF00), 340, 70);
+            dr.DrawSmallText("・メニューリスト", Color.Lime, 340, 70);
             saveButton.Render(dr);
             foreach (var op in menuChangeButtonList)
                 op.Render(dr);
@@ -78,11 +78,11 @@ namespace MiniShooting2.Game.GUI
 
         void RenderPlayerStateView(DisplayRenderer dr)
         {
-            dr.DrawSmallText("ステータス", new Color(0xFF00FF00), 10, 10);
-            dr.DrawSmallText("Hp " + PlayerState.Instance.MaxHp, new Color(0xFF00FF00), 10, 30);
-            dr.DrawSmallText("力 " + PlayerState.Instance.Power, new Color(0xFF00FF00), 10, 50);
-            dr.DrawSmallText("金 " + PlayerState.Instance.Gold, new Color(0xFF00FF00), 10, 70);
-            dr.DrawSmallText("装備 " + PlayerState.Instance.NowEquip.GetAtt().Name, new Color(0xFF00FF00), 10, 100);
+            dr.DrawSmallText("ステータス", Color.Lime, 10, 10);
+            dr.DrawSmallText("Hp " + PlayerState.Instance.MaxHp, Color.Lime, 10, 30);
+            dr.DrawSmallText("力 " + PlayerState.Instance.Power, Color.Lime, 10, 50);
+            dr.DrawSmallText("金 " + PlayerState.Instance.Gold, Color.Lime, 10, 70);
+            dr.DrawSmallText("装備 " + PlayerState.Instance.NowEquip.GetAtt().Name, Color.Lime, 10, 100);
         }
 
         sealed class SaveButton
@@ -109,9 +109,9 @@ namespace MiniShooting2.Game.GUI
             {
                 if (IsVisible)
                 {
-                    var c = new Color(0xFF00FF00);
+                    var c = Color.Lime;
                     if (IsSelect)
-                        c = new Color(0xFF00FFFF);
+                        c = Color.Yellow;
                     dr.DrawSmallText("保存", c, Point.X, Point.Y);
                 }
             }
@@ -154,9 +154,9 @@ namespace MiniShooting2.Game.GUI
             /// </summary>
             internal void Render(DisplayRenderer dr)
             {
-                var c = new Color(0xFF00FF00);
+                var c = Color.Lime;
                 if (IsSelect)
-                    c = new Color(0xFF00FFFF);
+                    c = Color.Yellow;
                 dr.DrawSmallText(Text, c, Point.X, Point.Y);
             }
         }

@@ -49,7 +49,7 @@ namespace MiniShooting2.Game.GUI
 
             internal void Render(DisplayRenderer dr)
             {
-                var color = new Color(0xff00ff00);
+                var color = Color.Lime;
 
                 var attribute = PlayerWeaponListEx.GetAtt(this.Weapon);
                 string text = attribute.Name;
@@ -64,7 +64,7 @@ namespace MiniShooting2.Game.GUI
 
                 if (this.IsSelect)
                 {
-                    color = new Color(0xff00ffff);
+                    color = Color.Yellow;
                 }
 
                 dr.DrawSmallText(text, color, this.X, this.Y);
@@ -111,11 +111,11 @@ namespace MiniShooting2.Game.GUI
             {
                 if (this.IsVisible)
                 {
-                    var color = new Color(0xff00ff00);
+                    var color = Color.Lime;
 
                     if (this.IsSelect)
                     {
-                        color = new Color(0xff00ffff);
+                        color = Color.Yellow;
                     }
 
                     dr.DrawSmallText(this.Text, color, this.X, this.Y);
@@ -167,11 +167,11 @@ namespace MiniShooting2.Game.GUI
 
             public void Render(DisplayRenderer dr)
             {
-                var color = new Color(0xff00ff00);
+                var color = Color.Lime;
 
                 if (this.IsSelect)
                 {
-                    color = new Color(0xff00ffff);
+                    color = Color.Yellow;
                 }
 
                 dr.DrawSmallText("戻る", color, this.X, this.Y);
@@ -279,7 +279,7 @@ namespace MiniShooting2.Game.GUI
 
         internal override void OnRender(DisplayRenderer dr)
         {
-            var color = new Color(0xff00ff00);
+            var color = Color.Lime;
 
             dr.DrawSmallText(PlayerWeaponListEx.GetAtt(PlayerState.Instance.NowEquip).Name + "を装備中", color, 100, 10);
             dr.DrawSmallText("金 " + PlayerState.Instance.Gold, color, 100, 30);

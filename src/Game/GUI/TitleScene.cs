@@ -77,10 +77,10 @@ namespace MiniShooting2.Game.GUI
 
             internal void Render(DisplayRenderer dr)
             {
-                Color color = new Color(0xFF00FF00);
+                Color color = Color.Lime;
                 if (this.IsSelect)
                 {
-                    color = new Color(0xFF00FFFF);
+                    color = Color.Yellow;
                 }
 
                 dr.DrawSmallText(Text, color, Point.X, Point.Y);

@@ -13,7 +13,7 @@ namespace MiniShooting2.Game.State
         /// <summary>
         /// 表示ページ数
         /// </summary>
-        static int page = 0;
+        static int page = PageConst.PageMin;
         static public int Page
         {
             get { return page; }
@@ -93,8 +93,8 @@ namespace MiniShooting2.Game.State
 
         internal void Init()
         {
-            Page = 0;
-            EnemyStatePercentNow = 1;
+            Page = PageConst.PageMin;
+            EnemyStatePercentNow = EnemyStatePercentConst.Normal;
 
             foreach (StageList i in list)
             {
