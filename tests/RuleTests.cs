@@ -41,11 +41,14 @@ namespace MiniShooting2.Tests
             Assert.Equal(EndFlag.StageClear, StagePart.Instance.Part.EndFlag);
         }
 
-        [Fact]
-        public void Area12_SpawnsEveryWaveOfItsSchedule()
+        [Theory]
+        [InlineData("Area12", new[] { 10, 50, 100, 150, 180, 250, 300, 350, 400, 425, 450, 500, 515, 530, 580 })]
+        [InlineData("Area18", new[] { 10, 60, 110, 160, 210, 260, 300, 350, 375, 400, 450, 475, 500, 525, 550, 560, 570, 575, 600 })]
+        [InlineData("Area29", new[] { 10, 50, 100, 150, 175, 200, 250, 300, 310, 325, 350, 375, 400, 425, 450, 475, 500, 550, 600 })]
+        public void Stage_SpawnsEveryWaveOfItsSchedule(string stage, int[] expected)
         {
             PlayerState.Instance.InitStagePlayBefore();
-            StagePart.Instance.InitLevel(StageList.Area12);
+            StagePart.Instance.InitLevel((StageList)System.Enum.Parse(typeof(StageList), stage));
             var waves = new List<int>();
 
             for (int i = 0; i < 3000 && StagePart.Instance.Part.EndFlag == EndFlag.None; i++)
@@ -58,7 +61,7 @@ namespace MiniShooting2.Tests
                 EnemyState.List.Clear();
             }
 
-            Assert.Equal(new[] { 10, 50, 100, 150, 180, 250, 300, 350, 400, 425, 450, 500, 515, 530, 580 }, waves);
+            Assert.Equal(expected, waves);
         }
 
         [Fact]

@@ -96,12 +96,12 @@ namespace MiniShooting2.Game.State
 					EnemyState.AddEnemy<EnemyState.Enemy18>(500, 80);
 					EnemyState.AddEnemy<EnemyState.Enemy18>(500, 180);
 				}
-				else if (this.Time == 525)
+				else if (this.Time == 560)
 				{
 					EnemyState.AddEnemy<EnemyState.Enemy18>(500, 100);
 					EnemyState.AddEnemy<EnemyState.Enemy18>(500, 200);
 				}
-				else if (this.Time == 550)
+				else if (this.Time == 570)
 				{
 					EnemyState.AddEnemy<EnemyState.Enemy18>(500, 120);
 					EnemyState.AddEnemy<EnemyState.Enemy18>(500, 220);

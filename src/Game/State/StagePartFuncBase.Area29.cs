@@ -66,7 +66,7 @@ namespace MiniShooting2.Game.State
                     EnemyState.AddEnemy<EnemyState.Enemy27>(初期位置Y: 260);
                     return;
                 }
-                else if (Time == 350)
+                else if (Time == 310)
                 {
                     EnemyState.AddEnemy<EnemyState.Enemy29>(初期位置Y: 000);
                     EnemyState.AddEnemy<EnemyState.Enemy27>(初期位置Y: 050);
