@@ -112,7 +112,7 @@ namespace MiniShooting2.Tests
             Assert.Equal(150, player.Gold);
             Play.Click(205, 215);
             Assert.Equal(2, player.Power);
-            Assert.Equal(0, player.Gold);
+            Assert.Equal(50, player.Gold);
             Assert.Equal(true, Play.Get(Play.Get(scene, "saveButton"), "IsVisible"));
 
             Play.Click(435, 15);

@@ -98,7 +98,7 @@ namespace MiniShooting2.Tests
         }
 
         [Fact]
-        public void TooLittleGold_ChangesNothing_AndLimitUpSpendsAllGold()
+        public void TooLittleGold_ChangesNothing_AndLimitUpKeepsTheRemainder()
         {
             var player = PlayerState.Instance;
             player.Gold = 99;
@@ -110,7 +110,7 @@ namespace MiniShooting2.Tests
             player.Gold = 1050;
             Play.Click(15, 215);
             Assert.Equal(20, player.MaxHp);
-            Assert.Equal(0, player.Gold);
+            Assert.Equal(50, player.Gold);
 
             player.Gold = PlayerWeaponList.ShootingStar.GetAtt().Price - 1;
             Display.Instance.Scene = new PlayerWeaponChangeScene();

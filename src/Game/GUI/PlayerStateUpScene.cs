@@ -271,7 +271,7 @@ namespace MiniShooting2.Game.GUI
             {
                 var num = player.Gold / button.Price;
                 player.MaxHp += num;
-                player.Gold = 0;
+                player.Gold -= num * button.Price;
                 this.saveButton.IsVisible = true;
             }
         }
@@ -338,7 +338,7 @@ namespace MiniShooting2.Game.GUI
             {
                 var num = player.Gold / button.Price;
                 player.Power += num;
-                player.Gold = 0;
+                player.Gold -= num * button.Price;
                 this.saveButton.IsVisible = true;
             }
         }
