@@ -3,6 +3,7 @@ using MiniShooting2.Game.Data;
 using MiniShooting2.Game.GUI;
 using MiniShooting2.Game.State;
 using SharpDX;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -96,6 +97,11 @@ namespace MiniShooting2.Tests
             Assert.True(GameData.Instance.Load());
             Assert.Equal(777, PlayerState.Instance.Gold);
             Assert.Equal(false, Play.Get(Play.Get(scene, "saveButton"), "IsVisible"));
+
+            // 隠れた保存ボタンの場所を押しても保存しない
+            File.Delete("save.dat");
+            Play.Click(x, y);
+            Assert.False(File.Exists("save.dat"));
         }
 
         [Fact]

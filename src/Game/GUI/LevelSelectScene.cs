@@ -163,7 +163,7 @@ namespace MiniShooting2.Game.GUI
             }
             internal void Updata(MouseEvent mouseEvent)
             {
-                IsSelect = Rect.Contains(mouseEvent.NowPoint);
+                IsSelect = IsVisible && Rect.Contains(mouseEvent.NowPoint);
                 if (!IsSelect) return;
 
                 if (mouseEvent.GetState(UseMouseButton.Left) == UseMouseState.StartPress)

@@ -94,7 +94,7 @@ namespace MiniShooting2.Game.GUI
 
             internal void Updata(MouseEvent mouseEvent)
             {
-                IsSelect = Rect.Contains(mouseEvent.NowPoint);
+                IsSelect = IsVisible && Rect.Contains(mouseEvent.NowPoint);
                 if (IsSelect)
                 {
                     if (mouseEvent.GetState(UseMouseButton.Left) == UseMouseState.StartPress)

@@ -94,7 +94,7 @@ namespace MiniShooting2.Game.GUI
 
             internal void Updata(MouseEvent mouseEvent)
             {
-                this.IsSelect = this.Rect.Contains(mouseEvent.NowPoint);
+                this.IsSelect = this.IsVisible && this.Rect.Contains(mouseEvent.NowPoint);
 
                 if (!this.IsSelect)
                 {
