@@ -96,7 +96,7 @@ namespace MiniShooting2.Game.Data
 
         internal void Load(string path, IDataSerializeTarget value)
         {
-            using (var fs = new FileStream(path, FileMode.Open))
+            using (var fs = new FileStream(path, FileMode.Open, FileAccess.Read))
             using (reader = new StreamReader(fs))
                 value.Serialize(this);
         }

@@ -48,7 +48,7 @@ namespace MiniShooting2.Game.GUI
 
         Bitmap LoadBitmap(DisplayRenderer dr)
         {
-            using (var fileStream = new FileStream(Path, FileMode.Open))
+            using (var fileStream = new FileStream(Path, FileMode.Open, FileAccess.Read))
             using (var decoder = new BitmapDecoder(imageFactory, fileStream, DecodeOptions.CacheOnDemand))
             using (var converter = new FormatConverter(imageFactory))
             using (var frame = decoder.GetFrame(0))
